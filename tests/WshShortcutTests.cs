@@ -18,7 +18,7 @@ namespace Tests
             reader.ReadBytes(56);
             Xunit.Assert.Equal(7, reader.ReadInt32());
             reader.ReadBytes(12);
-            foreach (var expected in new[] { shortcut.TargetPath, shortcut.WorkingDirectory, shortcut.Arguments })
+            foreach (var expected in new[] { @"C:\Windows\notepad.exe", @"C:\Users\Public", "readme.txt" })
             {
                 Xunit.Assert.Equal(expected, new string(reader.ReadChars(reader.ReadUInt16())));
             }
